@@ -1,4 +1,4 @@
-namespace MultiLanguageDemo
+namespace BaseClassesVB
 {
     /// <summary>
     /// Cannot be instantiated; each subclass must implement Eat.
